@@ -1,0 +1,9 @@
+using Sunny.UI;
+
+namespace Obsalin
+{
+    public partial class FrmEvisosCoCrSetting : UIEditForm
+    {
+    }
+
+}
