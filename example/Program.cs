@@ -28,7 +28,7 @@ namespace Obsalin.Example
             Console.WriteLine($"session: code={session.Code} name={session.Name} keyword={session.SearchKeyword} page={session.Page} scroll={session.ScrollKe} target limit={session.TargetLimit} results={session.Results.Count} logs={session.Logs.Count} last update={session.LastUpdate:u}");
 
             var user = JsonConvert.DeserializeObject<OlxUser>(File.ReadAllText(args[3])).data;
-            Console.WriteLine($"user: id={user.id} name={user.name} phone={user.phone} has_phone={user.has_phone} is_phone_visible={user.is_phone_visible} images={user.images?.Length ?? 0} showroom address={user.showroom_address != null}");
+            Console.WriteLine($"user: id={user.id} name={user.name} phone={user.phone} has_phone={user.has_phone} is_phone_visible={user.is_phone_visible} images={user.images.Length} showroom address={user.showroom_address != null}");
 
             using var form = new FrmEvisosCoCrSetting();
             Console.WriteLine($"settings dialog closed with: {form.ShowDialog()}");
